@@ -22,11 +22,11 @@ namespace ZalroDex
                 e.SaveChanges();
               }
           }
-        catch (System.Data.EntityException ex)
+        catch (System.Data.Entity.Core.EntityException ex)
           {
             GrabarError.ControlarError(ex, "Documentos_Despachos");
           }
-        catch (System.Data.UpdateException ex2)
+        catch (System.Data.Entity.Core.UpdateException ex2)
           {
             GrabarError.ControlarError(ex2, "Documentos_Despachos");
           }
@@ -53,12 +53,12 @@ namespace ZalroDex
           
               }
         }
-        catch (System.Data.EntityException ex)
+        catch (System.Data.Entity.Core.EntityException ex)
         {
           GrabarError.ControlarError(ex, "Documentos_Despachos");
           return null;
         }
-        catch (System.Data.UpdateException ex2)
+        catch (System.Data.Entity.Core.UpdateException ex2)
         {
           GrabarError.ControlarError(ex2, "Documentos_Despachos");
           return null;
@@ -87,11 +87,11 @@ namespace ZalroDex
             e.SaveChanges();
           }
         }
-        catch (System.Data.EntityException ex)
+        catch (System.Data.Entity.Core.EntityException ex)
         {
           GrabarError.ControlarError(ex, "Documentos_Despachos");
         }
-        catch (System.Data.UpdateException ex2)
+        catch (System.Data.Entity.Core.UpdateException ex2)
         {
           GrabarError.ControlarError(ex2, "Documentos_Despachos");
         }

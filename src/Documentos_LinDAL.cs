@@ -16,16 +16,16 @@ namespace ZalroDex {
 
                     eFactura.Documentos_Lin.AddObject(NuevaLineaDoc);
 
-                    System.Data.Objects.ObjectParameter[] arrparam = new System.Data.Objects.ObjectParameter[9];
-                    arrparam[0] = new System.Data.Objects.ObjectParameter("BODEGA_1", System.Data.SqlDbType.Int);
-                    arrparam[1] = new System.Data.Objects.ObjectParameter("IDPRODUCTO_2", System.Data.SqlDbType.Int);
-                    arrparam[2] = new System.Data.Objects.ObjectParameter("ANO_3", System.Data.SqlDbType.Int);
-                    arrparam[3] = new System.Data.Objects.ObjectParameter("MES_4", System.Data.SqlDbType.Int);
-                    arrparam[4] = new System.Data.Objects.ObjectParameter("CANTIDAD_5", System.Data.SqlDbType.Money);
-                    arrparam[5] = new System.Data.Objects.ObjectParameter("VALOR_6", System.Data.SqlDbType.Money);
-                    arrparam[6] = new System.Data.Objects.ObjectParameter("COSTO_7", System.Data.SqlDbType.Money);
-                    arrparam[7] = new System.Data.Objects.ObjectParameter("SW_8", System.Data.SqlDbType.Int);
-                    arrparam[8] = new System.Data.Objects.ObjectParameter("BODEGA_ORIGEN_9", System.Data.SqlDbType.Int);
+                    System.Data.Entity.Core.Objects.ObjectParameter[] arrparam = new System.Data.Entity.Core.Objects.ObjectParameter[9];
+                    arrparam[0] = new System.Data.Entity.Core.Objects.ObjectParameter("BODEGA_1", System.Data.SqlDbType.Int);
+                    arrparam[1] = new System.Data.Entity.Core.Objects.ObjectParameter("IDPRODUCTO_2", System.Data.SqlDbType.Int);
+                    arrparam[2] = new System.Data.Entity.Core.Objects.ObjectParameter("ANO_3", System.Data.SqlDbType.Int);
+                    arrparam[3] = new System.Data.Entity.Core.Objects.ObjectParameter("MES_4", System.Data.SqlDbType.Int);
+                    arrparam[4] = new System.Data.Entity.Core.Objects.ObjectParameter("CANTIDAD_5", System.Data.SqlDbType.Money);
+                    arrparam[5] = new System.Data.Entity.Core.Objects.ObjectParameter("VALOR_6", System.Data.SqlDbType.Money);
+                    arrparam[6] = new System.Data.Entity.Core.Objects.ObjectParameter("COSTO_7", System.Data.SqlDbType.Money);
+                    arrparam[7] = new System.Data.Entity.Core.Objects.ObjectParameter("SW_8", System.Data.SqlDbType.Int);
+                    arrparam[8] = new System.Data.Entity.Core.Objects.ObjectParameter("BODEGA_ORIGEN_9", System.Data.SqlDbType.Int);
                     arrparam[0].Value = NuevaLineaDoc.IdBodega;
                     arrparam[1].Value = NuevaLineaDoc.IdProducto;
                     // Stock is posted to the current year and month taken from the clock, not to
@@ -44,7 +44,7 @@ namespace ZalroDex {
                     eFactura.SaveChanges();
                 }
             }
-            catch (System.Data.EntityException exEid) {
+            catch (System.Data.Entity.Core.EntityException exEid) {
                 // Only EntityException is caught here. It is logged under "Documentos_Despachos"
                 // and not rethrown, so the method returns normally. Other exceptions, including an
                 // UpdateException from SaveChanges, reach the caller.
@@ -78,21 +78,21 @@ namespace ZalroDex {
         public static void grabar(List<Documentos_Lin> LNuevaLineaDoc) {
             try {
                 using (Entities eFactura = new Entities(GeneralTorlaVo.Conexion)) {
-                    System.Data.Objects.ObjectParameter[] arrparam;
+                    System.Data.Entity.Core.Objects.ObjectParameter[] arrparam;
 
                     foreach (Documentos_Lin NuevaLineaDoc in LNuevaLineaDoc) {
                         eFactura.Documentos_Lin.AddObject(NuevaLineaDoc);
                         
-                        arrparam = new System.Data.Objects.ObjectParameter[9];
-                        arrparam[0] = new System.Data.Objects.ObjectParameter("BODEGA_1", System.Data.SqlDbType.Int);
-                        arrparam[1] = new System.Data.Objects.ObjectParameter("IDPRODUCTO_2", System.Data.SqlDbType.Int);
-                        arrparam[2] = new System.Data.Objects.ObjectParameter("ANO_3", System.Data.SqlDbType.Int);
-                        arrparam[3] = new System.Data.Objects.ObjectParameter("MES_4", System.Data.SqlDbType.Int);
-                        arrparam[4] = new System.Data.Objects.ObjectParameter("CANTIDAD_5", System.Data.SqlDbType.Money);
-                        arrparam[5] = new System.Data.Objects.ObjectParameter("VALOR_6", System.Data.SqlDbType.Money);
-                        arrparam[6] = new System.Data.Objects.ObjectParameter("COSTO_7", System.Data.SqlDbType.Money);
-                        arrparam[7] = new System.Data.Objects.ObjectParameter("SW_8", System.Data.SqlDbType.Int);
-                        arrparam[8] = new System.Data.Objects.ObjectParameter("BODEGA_ORIGEN_9", System.Data.SqlDbType.Int);
+                        arrparam = new System.Data.Entity.Core.Objects.ObjectParameter[9];
+                        arrparam[0] = new System.Data.Entity.Core.Objects.ObjectParameter("BODEGA_1", System.Data.SqlDbType.Int);
+                        arrparam[1] = new System.Data.Entity.Core.Objects.ObjectParameter("IDPRODUCTO_2", System.Data.SqlDbType.Int);
+                        arrparam[2] = new System.Data.Entity.Core.Objects.ObjectParameter("ANO_3", System.Data.SqlDbType.Int);
+                        arrparam[3] = new System.Data.Entity.Core.Objects.ObjectParameter("MES_4", System.Data.SqlDbType.Int);
+                        arrparam[4] = new System.Data.Entity.Core.Objects.ObjectParameter("CANTIDAD_5", System.Data.SqlDbType.Money);
+                        arrparam[5] = new System.Data.Entity.Core.Objects.ObjectParameter("VALOR_6", System.Data.SqlDbType.Money);
+                        arrparam[6] = new System.Data.Entity.Core.Objects.ObjectParameter("COSTO_7", System.Data.SqlDbType.Money);
+                        arrparam[7] = new System.Data.Entity.Core.Objects.ObjectParameter("SW_8", System.Data.SqlDbType.Int);
+                        arrparam[8] = new System.Data.Entity.Core.Objects.ObjectParameter("BODEGA_ORIGEN_9", System.Data.SqlDbType.Int);
                         arrparam[0].Value = NuevaLineaDoc.IdBodega;
                         arrparam[1].Value = NuevaLineaDoc.IdProducto;
                         arrparam[2].Value = Convert.ToInt16(DateTime.Now.Year);
@@ -109,11 +109,11 @@ namespace ZalroDex {
                     eFactura.SaveChanges();
                 }
             }
-            catch (System.Data.EntityException exEid) {
+            catch (System.Data.Entity.Core.EntityException exEid) {
                 // In this overload both exception types are logged and swallowed.
                 ControlErrores.GrabarError.ControlarError(exEid, "Documentos_Despachos");
             }
-            catch (System.Data.UpdateException exEid) {
+            catch (System.Data.Entity.Core.UpdateException exEid) {
                 ControlErrores.GrabarError.ControlarError(exEid, "Documentos_Despachos");
             }
         }

@@ -1,10 +1,10 @@
-using System.Data.Objects.DataClasses;
-using System.Data.Objects;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.EntityClient;
 using ControlErrores;
 using ZalroDex;
 using FileDAL;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using System.Data.SqlClient;
 
 namespace ZalroDex

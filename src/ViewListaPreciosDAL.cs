@@ -26,7 +26,7 @@ namespace ZalroDex
                     return Entidades.ToList();
                 }
             }
-            catch (EntityException ex)
+            catch (System.Data.Entity.Core.EntityException ex)
             {
                 ControlErrores.GrabarError.ControlarError(ex, "Documentos_Despachos");
             }

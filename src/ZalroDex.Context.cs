@@ -3,8 +3,8 @@ namespace ZalroDex
     #region Contextos
     
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     /// <summary>

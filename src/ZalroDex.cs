@@ -343,7 +343,7 @@ namespace ZalroDex
     using System.Linq;
     using System.Data;
     using System.Collections.Generic;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
 
     /// <summary>
     /// Description of ConsecutivosDAL.
