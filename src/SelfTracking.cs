@@ -88,11 +88,12 @@ namespace ZalroDex
         }
 
         /// <summary>
-        /// Keeps the first original value of a property; later calls leave it as it is.
+        /// While tracking, keeps the first original value of a property; later calls leave it as it
+        /// is.
         /// </summary>
         public void RecordOriginalValue(string propertyName, object value)
         {
-            if (!OriginalValues.ContainsKey(propertyName))
+            if (ChangeTrackingEnabled && !OriginalValues.ContainsKey(propertyName))
             {
                 OriginalValues[propertyName] = value;
             }

@@ -23,6 +23,20 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void OriginalValueIsTheFirstOneSeenWhileTracking()
+        {
+            var documento = new Documentos { nit_Cedula = "1" };
+            documento.nit_Cedula = "2";
+            Assert.Empty(documento.ChangeTracker.OriginalValues);
+
+            documento.MarkAsUnchanged();
+            documento.nit_Cedula = "3";
+            documento.nit_Cedula = "4";
+
+            Assert.Equal("2", documento.ChangeTracker.OriginalValues["nit_Cedula"]);
+        }
+
+        [Fact]
         public void SettingAReferenceFixesUpTheOtherSide()
         {
             var producto = new TblProducto { IdProducto = 7 };
