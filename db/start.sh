@@ -14,6 +14,7 @@ version=$(ls /usr/lib/postgresql | sort -V | tail -n 1)
 if [ ! -d "/etc/postgresql/$version/main" ]; then
     pg_createcluster "$version" main >/dev/null
 fi
+mkdir -p "/etc/postgresql/$version/main/conf.d"
 printf "listen_addresses = '%s'\nport = %s\n" "$DB_HOST" "$DB_PORT" >"/etc/postgresql/$version/main/conf.d/backend.conf"
 if pg_ctlcluster "$version" main status >/dev/null 2>&1; then
     pg_ctlcluster "$version" main restart

@@ -67,11 +67,12 @@ namespace PostgreSqlProvider
         private static (string Name, PrimitiveTypeKind Kind, string PgName, NpgsqlDbType DbType) Find(TypeUsage type)
         {
             var primitive = type.EdmType as PrimitiveType;
-            if (primitive == null || !Types.Any(t => t.Kind == primitive.PrimitiveTypeKind))
+            var match = Types.FirstOrDefault(t => primitive != null && t.Kind == primitive.PrimitiveTypeKind);
+            if (match.Name == null)
             {
                 throw new NotSupportedException("No PostgreSQL type for " + type.EdmType.Name);
             }
-            return Types.First(t => t.Kind == primitive.PrimitiveTypeKind);
+            return match;
         }
 
         public override TypeUsage GetEdmType(TypeUsage storeType)
