@@ -5,7 +5,6 @@
 using System.Data.Common;
 using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
-using System.Data.Entity.Core.Metadata.Edm;
 using Npgsql;
 
 namespace PostgreSqlProvider
@@ -30,15 +29,6 @@ namespace PostgreSqlProvider
         protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
         {
             return _manifest ?? (_manifest = new PgProviderManifest());
-        }
-
-        /// <summary>
-        /// Keeps the PostgreSQL type the model gives the parameter, whatever the value's own type.
-        /// </summary>
-        protected override void SetDbParameterValue(DbParameter parameter, TypeUsage parameterType, object value)
-        {
-            ((NpgsqlParameter)parameter).NpgsqlDbType = PgProviderManifest.DbType(parameterType);
-            parameter.Value = value;
         }
 
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
