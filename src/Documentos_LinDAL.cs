@@ -7,12 +7,14 @@ namespace ZalroDex {
     public static class Documentos_LinDAL {
         /// <summary>
         /// Saves one line and posts its stock movement. The stored procedure runs as soon as
-        /// ExecuteFunction is called, but the line itself is inserted only at SaveChanges, so the
-        /// stock update reaches the database first.
+        /// ExecuteFunction is called and the line itself is inserted at SaveChanges, both in one
+        /// transaction that is committed only when the line is saved.
         /// </summary>
         public static void grabar(Documentos_Lin NuevaLineaDoc) {
             try {
                 using (Entities eFactura = new Entities(GeneralTorlaVo.Conexion)) {
+                    eFactura.Connection.Open();
+                    using System.Data.Common.DbTransaction transaccion = eFactura.Connection.BeginTransaction();
 
                     eFactura.Documentos_Lin.AddObject(NuevaLineaDoc);
 
@@ -42,12 +44,14 @@ namespace ZalroDex {
                     eFactura.ExecuteFunction("UpdateProductoSto", arrparam);
 
                     eFactura.SaveChanges();
+                    transaccion.Commit();
                 }
             }
             catch (System.Data.Entity.Core.EntityException exEid) {
                 // Only EntityException is caught here. It is logged under "Documentos_Despachos"
                 // and not rethrown, so the method returns normally. Other exceptions, including an
-                // UpdateException from SaveChanges, reach the caller.
+                // UpdateException from SaveChanges, reach the caller, and the
+                // stock movement is rolled back with the line.
                 ControlErrores.GrabarError.ControlarError(exEid, "Documentos_Despachos");
             }
         }
@@ -73,11 +77,14 @@ namespace ZalroDex {
 
         /// <summary>
         /// Batch version. Every line is staged, and its procedure call runs inside the loop. A
-        /// single SaveChanges then inserts all the lines. An empty list makes no procedure calls.
+        /// single SaveChanges then inserts all the lines, and the stock movements are committed
+        /// with them or not at all. An empty list makes no procedure calls.
         /// </summary>
         public static void grabar(List<Documentos_Lin> LNuevaLineaDoc) {
             try {
                 using (Entities eFactura = new Entities(GeneralTorlaVo.Conexion)) {
+                    eFactura.Connection.Open();
+                    using System.Data.Common.DbTransaction transaccion = eFactura.Connection.BeginTransaction();
                     System.Data.Entity.Core.Objects.ObjectParameter[] arrparam;
 
                     foreach (Documentos_Lin NuevaLineaDoc in LNuevaLineaDoc) {
@@ -107,6 +114,7 @@ namespace ZalroDex {
                     }
                     
                     eFactura.SaveChanges();
+                    transaccion.Commit();
                 }
             }
             catch (System.Data.Entity.Core.EntityException exEid) {

@@ -126,17 +126,21 @@ namespace BackEnd.Tests
             Assert.Contains(typeof(UpdateException).FullName, nuevos[0]);
             Assert.Contains(typeof(UpdateException).FullName, nuevos[1]);
             Assert.Contains(typeof(EntityException).FullName, nuevos[2]);
+            using (var context = new Entities(GeneralTorlaVo.Conexion))
+            {
+                Assert.False(context.Producto_Sto.Any());
+            }
         }
 
         [Fact]
-        public void ASingleLineThatCannotBeSavedReachesTheCallerAfterPostingStock()
+        public void ASingleLineThatCannotBeSavedReachesTheCallerWithoutPostingStock()
         {
             Documentos_LinDAL.grabar(Linea(seq: 0, sw: 1, cantidad: 1m));
 
             Assert.Throws<UpdateException>(() => Documentos_LinDAL.grabar(Linea(seq: 0, sw: 1, cantidad: 1m)));
             using (var context = new Entities(GeneralTorlaVo.Conexion))
             {
-                Assert.Equal(2m, context.Producto_Sto.Single().Can_ent);
+                Assert.Equal(1m, context.Producto_Sto.Single().Can_ent);
             }
         }
 
